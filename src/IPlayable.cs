@@ -1,0 +1,8 @@
+namespace CustomTypeInterface {
+	public interface IPlayable {
+		void Play();
+		void Stop();
+		void Pause();
+		void Resume();
+	}
+}
