@@ -1,5 +1,3 @@
-using System.IO.Compression;
-
 using UnityEngine;
 using SRInputEventSystemLib;
 using CustomTypeInterface;
